@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ThirdPersonController : MonoBehaviour
+{
+	public bool allowDodge;
+	public bool allowDoubleJump;
+}
